@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// Removing a method lets the stripper drop code a scripted graph may reach only by reflection.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The input module adds no truth test of its own, so the stub references the one declared
