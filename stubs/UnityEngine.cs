@@ -6,6 +6,8 @@ using System;
 
 namespace UnityEngine
 {
+    // Only the operators src/ names: Equals and GetHashCode stay as object has them.
+#pragma warning disable CS0660, CS0661
     public class Object
     {
         // False for null.
@@ -16,6 +18,7 @@ namespace UnityEngine
 
         public static bool operator !=(Object x, Object y) => !(x == y);
     }
+#pragma warning restore CS0660, CS0661
 
     public struct RaycastHit2D
     {
