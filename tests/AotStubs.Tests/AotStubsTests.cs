@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Mono.Cecil;
-using Mono.Cecil.Cil;
 using Xunit;
 
 namespace AotStubs.Tests
@@ -20,15 +19,12 @@ namespace AotStubs.Tests
         private static bool IsPreserved(ICustomAttributeProvider provider) =>
             provider.CustomAttributes.Any(a => a.AttributeType.FullName == "UnityEngine.Scripting.PreserveAttribute");
 
-        private static List<MethodReference> Calls(MethodDefinition stub) =>
-            stub.Body.Instructions.Select(i => i.Operand).OfType<MethodReference>().ToList();
-
         // Returns what is wrong with the stub, or null: it must call the operator declared on
         // declaringType with exactly these parameter types, build the invoker of that signature
         // with a bool result, and call both of the invoker's Invoke overloads.
         private static string Fault(MethodDefinition stub, string declaringType, string[] operands)
         {
-            var calls = Calls(stub);
+            var calls = stub.Body.Instructions.Select(i => i.Operand).OfType<MethodReference>().ToList();
             var op = stub.Name.Substring(stub.Name.LastIndexOf("_op_") + 1);
             if (!calls.Any(c => c.DeclaringType.FullName == declaringType && c.Name == op
                 && c.Parameters.Select(p => p.ParameterType.FullName).SequenceEqual(operands)))
