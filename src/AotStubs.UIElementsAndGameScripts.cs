@@ -24,17 +24,17 @@ namespace Unity.VisualScripting.Generated.Aot
             // The discard keeps the comparison as a statement so the operator call is emitted.
             // Both sides are default, so null, and the result is not read.
             _ = arg0 == arg1;
-            // Despite its name, lambda is a StaticFunctionInvoker closed over Object, Object and
+            // The invoker is a StaticFunctionInvoker closed over Object, Object and
             // Boolean. Constructing it makes the compiler produce that generic instantiation,
             // which IL2CPP cannot create at run time when a graph needs it.
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // References the overload that takes the two operands, so it is compiled for Object,
             // Object and Boolean.
-            lambda.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // References the parameterless Invoke overload as well, so that overload is also
             // compiled for these type arguments. Removing either Invoke line leaves that call path
             // without code in the build.
-            lambda.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -48,9 +48,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Inequality needs its own stub because != is a separate operator method from ==.
             // Keeping one does not keep the other.
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -67,11 +67,11 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)arg0;
             // One operand plus the Boolean result gives two type arguments, matching the
             // single-operand truth test rather than the two-operand comparisons.
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // Same pattern as the comparisons: the operand overload here, and the parameterless
             // one on the next line.
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -80,9 +80,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -91,9 +91,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -105,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -116,9 +116,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -140,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -151,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -162,9 +162,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -187,9 +187,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -211,9 +211,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -222,9 +222,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -233,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -246,9 +246,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -257,9 +257,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -268,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -317,9 +317,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -328,9 +328,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -352,9 +352,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -363,9 +363,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -374,9 +374,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -387,9 +387,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -398,9 +398,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -409,9 +409,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -422,9 +422,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -444,9 +444,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -457,9 +457,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -468,9 +468,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -504,9 +504,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -515,9 +515,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -529,9 +529,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -540,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -551,9 +551,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -565,9 +565,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -576,9 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -587,9 +587,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -600,9 +600,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -611,9 +611,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -622,9 +622,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -635,9 +635,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -646,9 +646,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -657,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -670,9 +670,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -681,9 +681,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -692,9 +692,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 != arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -705,9 +705,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             _ = (bool)arg0;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -716,9 +716,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             _ = arg0 == arg1;
-            var lambda = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            lambda.Invoke(null, arg0, arg1);
-            lambda.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
