@@ -26,14 +26,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // runtime code generator, an instantiation that never appears in compiled code cannot
             // be created when a graph asks for it. The type arguments must match the operator's
             // parameter and return types, so this is Object, Object to bool.
-            var op_Equality_PhysicsMaterial2D_PhysicsMaterial2DConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The call with both operands references the Invoke overload that takes the target
             // plus two arguments, so its body for this instantiation is compiled too. The first
             // argument is null because the operator is static and has no instance.
-            object boxedResult_PhysicsMaterial2D_op_Equality = op_Equality_PhysicsMaterial2D_PhysicsMaterial2DConstructorInvoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // The call with only the target references a different Invoke overload. Both forms are
             // written so that each call path a graph might take exists in the compiled build.
-            object boxedResult_PhysicsMaterial2D_op_Equality_2 = op_Equality_PhysicsMaterial2D_PhysicsMaterial2DConstructorInvoker.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Mirrors the equality stub, but for op_Inequality, which is a separate static method and
@@ -49,9 +49,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var __bool = arg0 != arg1;
             // This uses the same generic signature as the equality invoker. The instantiation is
             // spelled out again so that each stub stands alone if another stub is removed.
-            var op_Inequality_PhysicsMaterial2D_PhysicsMaterial2DConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_PhysicsMaterial2D_op_Inequality = op_Inequality_PhysicsMaterial2D_PhysicsMaterial2DConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_PhysicsMaterial2D_op_Inequality_2 = op_Inequality_PhysicsMaterial2D_PhysicsMaterial2DConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the implicit conversion from UnityEngine.Object to bool, which graphs use as a
@@ -66,12 +66,12 @@ namespace Unity.VisualScripting.Generated.Aot
             var __bool = (bool)arg0;
             // The conversion takes one operand, so the invoker has two type arguments: the Object
             // input and the bool result.
-            var op_Implicit_bool_SpriteMaskConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Invoke with the single operand after the null target, matching the conversion's
             // arity.
-            object boxedResult_SpriteMask_op_Implicit = op_Implicit_bool_SpriteMaskConstructorInvoker.Invoke(null, arg0);
+            invoker.Invoke(null, arg0);
             // This forces the target-only Invoke overload for this instantiation as well.
-            object boxedResult_SpriteMask_op_Implicit_2 = op_Implicit_bool_SpriteMaskConstructorInvoker.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for SpriteMask. Its body has the same shape as the PhysicsMaterial2D one
@@ -85,9 +85,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both operands are default, so the compiled call compares null with null. The value
             // is only there so the operator call is emitted.
             var __bool = arg0 == arg1;
-            var op_Equality_bool_SpriteMask_SpriteMaskConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_SpriteMask_op_Equality = op_Equality_bool_SpriteMask_SpriteMaskConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_SpriteMask_op_Equality_2 = op_Equality_bool_SpriteMask_SpriteMaskConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for SpriteMask. It must stay paired with the equality stub so graphs can
@@ -99,9 +99,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_SpriteMask_SpriteMaskConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_SpriteMask_op_Inequality = op_Inequality_bool_SpriteMask_SpriteMaskConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_SpriteMask_op_Inequality_2 = op_Inequality_bool_SpriteMask_SpriteMaskConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for Terrain. It keeps the base-class bool conversion reachable when
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // A Terrain reference in a graph is passed as UnityEngine.Object here, so the
             // conversion chosen is the base-class one.
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TerrainConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_Terrain_op_Implicit = op_Implicit_bool_TerrainConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_Terrain_op_Implicit_2 = op_Implicit_bool_TerrainConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for Terrain, kept by Preserve like the rest.
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_Terrain_TerrainConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Terrain_op_Equality = op_Equality_bool_Terrain_TerrainConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Terrain_op_Equality_2 = op_Equality_bool_Terrain_TerrainConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for Terrain.
@@ -140,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_Terrain_TerrainConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Terrain_op_Inequality = op_Inequality_bool_Terrain_TerrainConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Terrain_op_Inequality_2 = op_Inequality_bool_Terrain_TerrainConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for Tree.
@@ -152,9 +152,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TreeConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_Tree_op_Implicit = op_Implicit_bool_TreeConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_Tree_op_Implicit_2 = op_Implicit_bool_TreeConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for Tree.
@@ -165,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_Tree_TreeConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Tree_op_Equality = op_Equality_bool_Tree_TreeConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Tree_op_Equality_2 = op_Equality_bool_Tree_TreeConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for Tree.
@@ -178,9 +178,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_Tree_TreeConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Tree_op_Inequality = op_Inequality_bool_Tree_TreeConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Tree_op_Inequality_2 = op_Inequality_bool_Tree_TreeConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for SpeedTreeWindAsset.
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // As in every conversion stub, a default operand gives false. Nothing reads the value;
             // the cast exists only to reference the operator.
             var __bool = (bool)arg0;
-            var op_Implicit_bool_SpeedTreeWindAssetConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_SpeedTreeWindAsset_op_Implicit = op_Implicit_bool_SpeedTreeWindAssetConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_SpeedTreeWindAsset_op_Implicit_2 = op_Implicit_bool_SpeedTreeWindAssetConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for SpeedTreeWindAsset.
@@ -205,9 +205,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_SpeedTreeWindAsset_SpeedTreeWindAssetConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_SpeedTreeWindAsset_op_Equality = op_Equality_bool_SpeedTreeWindAsset_SpeedTreeWindAssetConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_SpeedTreeWindAsset_op_Equality_2 = op_Equality_bool_SpeedTreeWindAsset_SpeedTreeWindAssetConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for SpeedTreeWindAsset.
@@ -218,9 +218,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_SpeedTreeWindAsset_SpeedTreeWindAssetConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_SpeedTreeWindAsset_op_Inequality = op_Inequality_bool_SpeedTreeWindAsset_SpeedTreeWindAssetConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_SpeedTreeWindAsset_op_Inequality_2 = op_Inequality_bool_SpeedTreeWindAsset_SpeedTreeWindAssetConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for TerrainData.
@@ -230,9 +230,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TerrainDataConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_TerrainData_op_Implicit = op_Implicit_bool_TerrainDataConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_TerrainData_op_Implicit_2 = op_Implicit_bool_TerrainDataConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for TerrainData.
@@ -243,9 +243,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_TerrainData_TerrainDataConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TerrainData_op_Equality = op_Equality_bool_TerrainData_TerrainDataConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TerrainData_op_Equality_2 = op_Equality_bool_TerrainData_TerrainDataConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for TerrainData.
@@ -256,9 +256,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_TerrainData_TerrainDataConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TerrainData_op_Inequality = op_Inequality_bool_TerrainData_TerrainDataConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TerrainData_op_Inequality_2 = op_Inequality_bool_TerrainData_TerrainDataConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for TerrainLayer.
@@ -268,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TerrainLayerConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_TerrainLayer_op_Implicit = op_Implicit_bool_TerrainLayerConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_TerrainLayer_op_Implicit_2 = op_Implicit_bool_TerrainLayerConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for TerrainLayer.
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_TerrainLayer_TerrainLayerConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TerrainLayer_op_Equality = op_Equality_bool_TerrainLayer_TerrainLayerConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TerrainLayer_op_Equality_2 = op_Equality_bool_TerrainLayer_TerrainLayerConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for TerrainLayer.
@@ -294,9 +294,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_TerrainLayer_TerrainLayerConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TerrainLayer_op_Inequality = op_Inequality_bool_TerrainLayer_TerrainLayerConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TerrainLayer_op_Inequality_2 = op_Inequality_bool_TerrainLayer_TerrainLayerConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for TerrainCollider.
@@ -306,9 +306,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TerrainColliderConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_TerrainCollider_op_Implicit = op_Implicit_bool_TerrainColliderConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_TerrainCollider_op_Implicit_2 = op_Implicit_bool_TerrainColliderConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for TerrainCollider.
@@ -319,9 +319,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_TerrainCollider_TerrainColliderConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TerrainCollider_op_Equality = op_Equality_bool_TerrainCollider_TerrainColliderConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TerrainCollider_op_Equality_2 = op_Equality_bool_TerrainCollider_TerrainColliderConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for TerrainCollider.
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_TerrainCollider_TerrainColliderConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TerrainCollider_op_Inequality = op_Inequality_bool_TerrainCollider_TerrainColliderConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TerrainCollider_op_Inequality_2 = op_Inequality_bool_TerrainCollider_TerrainColliderConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for TextMesh.
@@ -344,9 +344,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TextMeshConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_TextMesh_op_Implicit = op_Implicit_bool_TextMeshConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_TextMesh_op_Implicit_2 = op_Implicit_bool_TextMeshConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for TextMesh.
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_TextMesh_TextMeshConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TextMesh_op_Equality = op_Equality_bool_TextMesh_TextMeshConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TextMesh_op_Equality_2 = op_Equality_bool_TextMesh_TextMeshConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for TextMesh.
@@ -370,9 +370,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_TextMesh_TextMeshConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TextMesh_op_Inequality = op_Inequality_bool_TextMesh_TextMeshConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TextMesh_op_Inequality_2 = op_Inequality_bool_TextMesh_TextMeshConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for Font.
@@ -382,9 +382,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_FontConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_Font_op_Implicit = op_Implicit_bool_FontConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_Font_op_Implicit_2 = op_Implicit_bool_FontConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for Font.
@@ -395,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_Font_FontConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Font_op_Equality = op_Equality_bool_Font_FontConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Font_op_Equality_2 = op_Equality_bool_Font_FontConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for Font.
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_Font_FontConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Font_op_Inequality = op_Inequality_bool_Font_FontConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Font_op_Inequality_2 = op_Inequality_bool_Font_FontConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for GridBrushBase.
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_GridBrushBaseConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_GridBrushBase_op_Implicit = op_Implicit_bool_GridBrushBaseConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_GridBrushBase_op_Implicit_2 = op_Implicit_bool_GridBrushBaseConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for GridBrushBase.
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_GridBrushBase_GridBrushBaseConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_GridBrushBase_op_Equality = op_Equality_bool_GridBrushBase_GridBrushBaseConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_GridBrushBase_op_Equality_2 = op_Equality_bool_GridBrushBase_GridBrushBaseConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for GridBrushBase.
@@ -446,9 +446,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_GridBrushBase_GridBrushBaseConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_GridBrushBase_op_Inequality = op_Inequality_bool_GridBrushBase_GridBrushBaseConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_GridBrushBase_op_Inequality_2 = op_Inequality_bool_GridBrushBase_GridBrushBaseConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for Tilemaps.Tile. The method name carries the namespace segment so it
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TileConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_Tile_op_Implicit = op_Implicit_bool_TileConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_Tile_op_Implicit_2 = op_Implicit_bool_TileConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for Tilemaps.Tile.
@@ -472,9 +472,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_Tile_TileConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Tile_op_Equality = op_Equality_bool_Tile_TileConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Tile_op_Equality_2 = op_Equality_bool_Tile_TileConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for Tilemaps.Tile.
@@ -485,9 +485,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_Tile_TileConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Tile_op_Inequality = op_Inequality_bool_Tile_TileConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Tile_op_Inequality_2 = op_Inequality_bool_Tile_TileConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for Tilemaps.TileBase.
@@ -497,9 +497,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TileBaseConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_TileBase_op_Implicit = op_Implicit_bool_TileBaseConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_TileBase_op_Implicit_2 = op_Implicit_bool_TileBaseConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for Tilemaps.TileBase.
@@ -510,9 +510,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_TileBase_TileBaseConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TileBase_op_Equality = op_Equality_bool_TileBase_TileBaseConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TileBase_op_Equality_2 = op_Equality_bool_TileBase_TileBaseConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for Tilemaps.TileBase.
@@ -523,9 +523,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_TileBase_TileBaseConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TileBase_op_Inequality = op_Inequality_bool_TileBase_TileBaseConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TileBase_op_Inequality_2 = op_Inequality_bool_TileBase_TileBaseConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for Tilemaps.Tilemap.
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TilemapConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_Tilemap_op_Implicit = op_Implicit_bool_TilemapConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_Tilemap_op_Implicit_2 = op_Implicit_bool_TilemapConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for Tilemaps.Tilemap.
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_Tilemap_TilemapConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Tilemap_op_Equality = op_Equality_bool_Tilemap_TilemapConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Tilemap_op_Equality_2 = op_Equality_bool_Tilemap_TilemapConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for Tilemaps.Tilemap.
@@ -561,9 +561,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_Tilemap_TilemapConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Tilemap_op_Inequality = op_Inequality_bool_Tilemap_TilemapConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Tilemap_op_Inequality_2 = op_Inequality_bool_Tilemap_TilemapConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for Tilemaps.TilemapRenderer.
@@ -573,9 +573,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TilemapRendererConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_TilemapRenderer_op_Implicit = op_Implicit_bool_TilemapRendererConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_TilemapRenderer_op_Implicit_2 = op_Implicit_bool_TilemapRendererConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for Tilemaps.TilemapRenderer.
@@ -586,9 +586,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_TilemapRenderer_TilemapRendererConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TilemapRenderer_op_Equality = op_Equality_bool_TilemapRenderer_TilemapRendererConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TilemapRenderer_op_Equality_2 = op_Equality_bool_TilemapRenderer_TilemapRendererConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for Tilemaps.TilemapRenderer.
@@ -599,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_TilemapRenderer_TilemapRendererConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TilemapRenderer_op_Inequality = op_Inequality_bool_TilemapRenderer_TilemapRendererConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TilemapRenderer_op_Inequality_2 = op_Inequality_bool_TilemapRenderer_TilemapRendererConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for Tilemaps.TilemapCollider2D.
@@ -611,9 +611,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_TilemapCollider2DConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_TilemapCollider2D_op_Implicit = op_Implicit_bool_TilemapCollider2DConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_TilemapCollider2D_op_Implicit_2 = op_Implicit_bool_TilemapCollider2DConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for Tilemaps.TilemapCollider2D.
@@ -624,9 +624,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_TilemapCollider2D_TilemapCollider2DConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TilemapCollider2D_op_Equality = op_Equality_bool_TilemapCollider2D_TilemapCollider2DConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TilemapCollider2D_op_Equality_2 = op_Equality_bool_TilemapCollider2D_TilemapCollider2DConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for Tilemaps.TilemapCollider2D.
@@ -637,9 +637,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_TilemapCollider2D_TilemapCollider2DConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_TilemapCollider2D_op_Inequality = op_Inequality_bool_TilemapCollider2D_TilemapCollider2DConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_TilemapCollider2D_op_Inequality_2 = op_Inequality_bool_TilemapCollider2D_TilemapCollider2DConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for CanvasGroup.
@@ -649,9 +649,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_CanvasGroupConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_CanvasGroup_op_Implicit = op_Implicit_bool_CanvasGroupConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_CanvasGroup_op_Implicit_2 = op_Implicit_bool_CanvasGroupConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for CanvasGroup.
@@ -662,9 +662,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_CanvasGroup_CanvasGroupConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_CanvasGroup_op_Equality = op_Equality_bool_CanvasGroup_CanvasGroupConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_CanvasGroup_op_Equality_2 = op_Equality_bool_CanvasGroup_CanvasGroupConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for CanvasGroup.
@@ -675,9 +675,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_CanvasGroup_CanvasGroupConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_CanvasGroup_op_Inequality = op_Inequality_bool_CanvasGroup_CanvasGroupConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_CanvasGroup_op_Inequality_2 = op_Inequality_bool_CanvasGroup_CanvasGroupConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for CanvasRenderer.
@@ -687,9 +687,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_CanvasRendererConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_CanvasRenderer_op_Implicit = op_Implicit_bool_CanvasRendererConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_CanvasRenderer_op_Implicit_2 = op_Implicit_bool_CanvasRendererConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for CanvasRenderer.
@@ -700,9 +700,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_CanvasRenderer_CanvasRendererConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_CanvasRenderer_op_Equality = op_Equality_bool_CanvasRenderer_CanvasRendererConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_CanvasRenderer_op_Equality_2 = op_Equality_bool_CanvasRenderer_CanvasRendererConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for CanvasRenderer.
@@ -713,9 +713,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_CanvasRenderer_CanvasRendererConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_CanvasRenderer_op_Inequality = op_Inequality_bool_CanvasRenderer_CanvasRendererConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_CanvasRenderer_op_Inequality_2 = op_Inequality_bool_CanvasRenderer_CanvasRendererConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for Canvas.
@@ -725,9 +725,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(global::UnityEngine.Object);
             var __bool = (bool)arg0;
-            var op_Implicit_bool_CanvasConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_Canvas_op_Implicit = op_Implicit_bool_CanvasConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_Canvas_op_Implicit_2 = op_Implicit_bool_CanvasConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub for Canvas.
@@ -738,9 +738,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 == arg1;
-            var op_Equality_bool_Canvas_CanvasConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Canvas_op_Equality = op_Equality_bool_Canvas_CanvasConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Canvas_op_Equality_2 = op_Equality_bool_Canvas_CanvasConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality stub for Canvas.
@@ -751,9 +751,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(global::UnityEngine.Object);
             var arg1 = default(global::UnityEngine.Object);
             var __bool = arg0 != arg1;
-            var op_Inequality_bool_Canvas_CanvasConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object boxedResult_Canvas_op_Inequality = op_Inequality_bool_Canvas_CanvasConstructorInvoker.Invoke(null, arg0, arg1);
-            object boxedResult_Canvas_op_Inequality_2 = op_Inequality_bool_Canvas_CanvasConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Truth-test stub for UIElements.PanelSettings. Unlike the types above, only the
@@ -766,9 +766,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operand is still typed as UnityEngine.Object, so this references the same base
             // conversion as every other truth-test stub here.
             var __bool = (bool)arg0;
-            var op_Implicit_bool_PanelSettingsConstructorInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object boxedResult_PanelSettings_op_Implicit = op_Implicit_bool_PanelSettingsConstructorInvoker.Invoke(null, arg0);
-            object boxedResult_PanelSettings_op_Implicit_2 = op_Implicit_bool_PanelSettingsConstructorInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
