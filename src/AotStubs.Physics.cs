@@ -28,14 +28,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The type arguments (Object, Object, bool) match the operator's signature: two
 			// operands and a bool result. A graph node invoking the operator through this invoker
 			// needs exactly this closed generic type compiled ahead of time.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The target is null because the operator is static. Passing the two operands
 			// exercises the fixed-arity Invoke overload for this type combination.
-			StaticFunctionInvoker7.Invoke(null, arg0, arg1);
+			invoker.Invoke(null, arg0, arg1);
 			// The argument-free Invoke overload is referenced separately so that its code path for
 			// this generic type is compiled as well. Dropping either call leaves only one overload
 			// available to graphs.
-			StaticFunctionInvoker7.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -50,9 +50,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality and inequality share one signature, so the invoker type here is identical
 			// to the one in the equality stub. Both stubs still name it so each operator stays
 			// independently preserved.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker7.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker7.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -71,10 +71,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Two type arguments (Object, bool) match the one-parameter conversion. This is a
 			// different closed generic type from the three-argument one used by the comparison
 			// stubs, so it has to be referenced on its own.
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// Static conversion, so the target is null and the single operand is passed.
-			StaticFunctionInvoker20.Invoke(null, arg0);
-			StaticFunctionInvoker20.Invoke(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -84,9 +84,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker22.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker22.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -96,9 +96,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker22.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker22.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -112,9 +112,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker37 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker37.Invoke(null, arg0);
-			StaticFunctionInvoker37.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -126,9 +126,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker39.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker39.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker39.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker39.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -149,9 +149,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker66 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker66.Invoke(null, arg0);
-			StaticFunctionInvoker66.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker68 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker68.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker68.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -173,9 +173,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker68 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker68.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker68.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -188,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker93 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker93.Invoke(null, arg0);
-			StaticFunctionInvoker93.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -200,9 +200,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker95 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker95.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker95.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -212,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker95 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker95.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker95.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -223,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker98 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker98.Invoke(null, arg0);
-			StaticFunctionInvoker98.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker100 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker100.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker100.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -247,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker100 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker100.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker100.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -262,9 +262,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker117 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker117.Invoke(null, arg0);
-			StaticFunctionInvoker117.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker119 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker119.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker119.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker119 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker119.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker119.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -302,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker170 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker170.Invoke(null, arg0);
-			StaticFunctionInvoker170.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker172 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker172.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker172.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -326,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker172 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker172.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker172.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -337,9 +337,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker175 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker175.Invoke(null, arg0);
-			StaticFunctionInvoker175.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker177 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker177.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker177.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker177 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker177.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker177.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -372,9 +372,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker193 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker193.Invoke(null, arg0);
-			StaticFunctionInvoker193.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker195 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker195.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker195.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -396,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker195 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker195.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker195.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -421,10 +421,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The struct type is a generic argument here. Value types get their own native
 			// instantiation, so this invoker cannot share code with the UnityEngine.Object-based
 			// ones and must be named explicitly.
-			StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool> StaticFunctionInvoker212 = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
+			StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool> invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
 			// Passing the struct by value to a static operator, so the target is null.
-			StaticFunctionInvoker212.Invoke(null, arg0);
-			StaticFunctionInvoker212.Invoke(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -437,9 +437,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker226 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker226.Invoke(null, arg0);
-			StaticFunctionInvoker226.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -449,9 +449,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker228 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker228.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker228.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -461,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker228 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker228.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker228.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -476,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker275 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker275.Invoke(null, arg0);
-			StaticFunctionInvoker275.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -488,9 +488,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker277 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker277.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker277.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -500,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker277 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker277.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker277.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -515,9 +515,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker286 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker286.Invoke(null, arg0);
-			StaticFunctionInvoker286.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker288 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker288.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker288.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -539,9 +539,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker288 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker288.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker288.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -550,9 +550,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker297 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker297.Invoke(null, arg0);
-			StaticFunctionInvoker297.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -562,9 +562,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker299 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker299.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker299.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -574,9 +574,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker299 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker299.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker299.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker308 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker308.Invoke(null, arg0);
-			StaticFunctionInvoker308.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -597,9 +597,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker310 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker310.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker310.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -609,9 +609,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker310 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker310.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker310.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -620,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker319 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker319.Invoke(null, arg0);
-			StaticFunctionInvoker319.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -632,9 +632,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker321 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker321.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker321.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -644,9 +644,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker321 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker321.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker321.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -655,9 +655,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker330 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker330.Invoke(null, arg0);
-			StaticFunctionInvoker330.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -667,9 +667,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker332 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker332.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker332.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -679,9 +679,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker332 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker332.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker332.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -690,9 +690,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker341 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker341.Invoke(null, arg0);
-			StaticFunctionInvoker341.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -702,9 +702,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker343 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker343.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker343.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -714,9 +714,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker343 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker343.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker343.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -729,9 +729,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			bool o;
 			o = (bool)(arg0);
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker352 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker352.Invoke(null, arg0);
-			StaticFunctionInvoker352.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -741,9 +741,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0==arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker354 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker354.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker354.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -753,9 +753,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			bool o;
 			o = (arg0!=arg1);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> StaticFunctionInvoker354 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker354.Invoke(null, arg0, arg1);
-			StaticFunctionInvoker354.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -770,9 +770,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			o = (bool)(arg0);
 			// Same one-operand invoker shape as every other Object-to-bool conversion in this
 			// class.
-			StaticFunctionInvoker<UnityEngine.Object, bool> StaticFunctionInvoker363 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			StaticFunctionInvoker363.Invoke(null, arg0);
-			StaticFunctionInvoker363.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 	}
 }
