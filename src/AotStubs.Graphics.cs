@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using Unity.VisualScripting;
 using UnityEngine.Scripting;
 using UnityEngine;
@@ -29,17 +28,14 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = left != right;
             // Building the invoker makes the closed generic type StaticFunctionInvoker<Object,
             // Object, bool> appear at build time, so it gets native code. An ahead-of-time runtime
-            // cannot create a generic instantiation that was never compiled. The (MethodInfo) cast
-            // fixes which constructor overload the bare null binds to.
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            // The target is null because the operator is static. The two operands follow it. The
-            // (object) casts keep the call on the object-typed overload, so that overload is the
-            // one referenced and compiled.
-            invoker.Invoke((object)null, (object)left, (object)right);
+            // cannot create a generic instantiation that was never compiled.
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            // The target is null because the operator is static. The two operands follow it.
+            invoker.Invoke(null, left, right);
             // This call references a second Invoke overload that takes only the target, so both
             // call shapes exist in the build. Dropping either call leaves its overload
             // unreferenced from here.
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -57,10 +53,10 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)value;
             // The conversion has one parameter and a bool result, so this invoker has two type
             // arguments instead of three.
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            // The target is null for a static member, followed by one boxed argument.
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            // The target is null for a static member, followed by the one operand.
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -76,9 +72,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // As in the other stubs, both locals are typed Object, so this binds to op_Equality on
             // Object.
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -91,9 +87,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -109,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)value;
             // This invoker type is the same one used by every other Implicit stub. Removing any
             // single stub therefore still leaves the others referencing it.
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -120,9 +116,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -131,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -141,9 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -152,9 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -163,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -173,9 +169,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -184,9 +180,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -195,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -205,9 +201,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -216,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -227,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -237,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -248,9 +244,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -259,9 +255,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -269,9 +265,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -280,9 +276,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -291,9 +287,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -301,9 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -312,9 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -323,9 +319,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -337,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -348,9 +344,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -359,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -369,9 +365,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -380,9 +376,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -391,9 +387,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -401,9 +397,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -412,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -423,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -433,9 +429,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -444,9 +440,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -455,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -465,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -476,9 +472,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -487,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -497,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -508,9 +504,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -519,9 +515,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -534,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -545,9 +541,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -556,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -566,9 +562,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -577,9 +573,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -588,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -598,9 +594,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -609,9 +605,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -620,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -630,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -641,9 +637,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -652,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -662,9 +658,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object value = null;
             _ = (bool)value;
-            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)value);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -673,9 +669,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -684,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            invoker.Invoke((object)null, (object)left, (object)right);
-            invoker.Invoke((object)null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
     }
 }
