@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object obj = null;
 			// Evaluating the conversion keeps the operator in use. With obj null the result is
 			// false, the same as for a destroyed object, and the value is thrown away.
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			// This is built only so that the closed generic type with these type arguments is
 			// named. No result of the invoker is used.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -47,7 +47,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object obj1 = null;
 			// Unity's equality treats two null operands as equal, so this is true; the value is
 			// discarded.
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			// The type arguments are (Object, Object) -> bool to match the operator's signature.
 			// They must change together with the operator if either one changes.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -64,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
 			// With both operands null this yields false.
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -77,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_FontAsset_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_InputField_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_InputValidator_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -212,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -223,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_SelectionCaret_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -267,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_Settings_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -313,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_SpriteAsset_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_StyleSheet_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -400,7 +400,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -423,7 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -456,7 +456,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -478,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_Text_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -499,7 +499,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -533,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -556,7 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -600,7 +600,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -612,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -623,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -646,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 		{
 			UnityEngine.Object obj = null;
-			bool projectedObj = (bool)obj;
+			_ = (bool)obj;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj);
 
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj == obj1);
+			_ = obj == obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
@@ -667,7 +667,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		{
 			UnityEngine.Object obj = null;
 			UnityEngine.Object obj1 = null;
-			bool equals = (obj != obj1);
+			_ = obj != obj1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, obj, obj1);
 			invoker.Invoke(null);
