@@ -47,9 +47,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            // The result is kept in a local only so the comparison is emitted; its value is never
-            // read.
-            var result = (x == b);
+            // The discard keeps the comparison as a statement, so the operator call is emitted.
+            _ = x == b;
             // Three type arguments, two Object operands and a bool result, give the closed generic
             // that an equality node looks up at run time.
             var staticInvocationOfEqualityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -69,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default;
             // The != form must appear in code, because referencing == does not keep the separate
             // inequality operator.
-            var result = (x != b);
+            _ = x != b;
             var staticInvocationOfInequalityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfInequalityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfInequalityObjectAndObject.Invoke(null);
@@ -90,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x == b);
+            _ = x == b;
             var staticInvocationOfEqualityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfEqualityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfEqualityObjectAndObject.Invoke(null);
@@ -101,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x != b);
+            _ = x != b;
             var staticInvocationOfInequalityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfInequalityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfInequalityObjectAndObject.Invoke(null);
@@ -122,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x == b);
+            _ = x == b;
             var staticInvocationOfEqualityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfEqualityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfEqualityObjectAndObject.Invoke(null);
@@ -133,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x != b);
+            _ = x != b;
             var staticInvocationOfInequalityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfInequalityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfInequalityObjectAndObject.Invoke(null);
@@ -158,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x == b);
+            _ = x == b;
             var staticInvocationOfEqualityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfEqualityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfEqualityObjectAndObject.Invoke(null);
@@ -169,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x != b);
+            _ = x != b;
             var staticInvocationOfInequalityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfInequalityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfInequalityObjectAndObject.Invoke(null);
@@ -190,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x == b);
+            _ = x == b;
             var staticInvocationOfEqualityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfEqualityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfEqualityObjectAndObject.Invoke(null);
@@ -201,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x != b);
+            _ = x != b;
             var staticInvocationOfInequalityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfInequalityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfInequalityObjectAndObject.Invoke(null);
@@ -222,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x == b);
+            _ = x == b;
             var staticInvocationOfEqualityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfEqualityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfEqualityObjectAndObject.Invoke(null);
@@ -233,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x != b);
+            _ = x != b;
             var staticInvocationOfInequalityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfInequalityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfInequalityObjectAndObject.Invoke(null);
@@ -259,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x == b);
+            _ = x == b;
             var staticInvocationOfEqualityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfEqualityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfEqualityObjectAndObject.Invoke(null);
@@ -270,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object b = default;
-            var result = (x != b);
+            _ = x != b;
             var staticInvocationOfInequalityObjectAndObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             staticInvocationOfInequalityObjectAndObject.Invoke(default, x, b);
             staticInvocationOfInequalityObjectAndObject.Invoke(null);
